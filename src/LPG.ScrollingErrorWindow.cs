@@ -1,0 +1,28 @@
+using System.Windows;
+
+namespace LoadProfileGenerator
+{
+    public partial class ScrollingErrorWindow : Window
+    {
+        public ScrollingErrorWindow(string message, string header = "Error")
+        {
+            // TextBlock1 exists only after InitializeComponent, so that call must come before
+            // setting the text.
+            InitializeComponent();
+            TextBlock1.Text = message;
+            Title = header;
+        }
+
+        // Event Handlers
+
+        private void Button1Click(object sender, RoutedEventArgs e)
+        {
+            Close();
+        }
+        private void CopyToClipboard(object sender, RoutedEventArgs e)
+        {
+            // Copies the whole message, including text scrolled out of view.
+            Clipboard.SetText(TextBlock1.Text);
+        }
+    }
+}
