@@ -6,10 +6,10 @@ namespace LoadProfileGenerator
     {
         public ScrollingErrorWindow(string message, string header = "Error")
         {
-            // TextBlock1 exists only after InitializeComponent, so that call must come before
+            // MessageTextBlock exists only after InitializeComponent, so that call must come before
             // setting the text.
             InitializeComponent();
-            TextBlock1.Text = message;
+            MessageTextBlock.Text = message;
             Title = header;
         }
 
@@ -22,7 +22,7 @@ namespace LoadProfileGenerator
         private void CopyToClipboard(object sender, RoutedEventArgs e)
         {
             // Copies the whole message, including text scrolled out of view.
-            Clipboard.SetText(TextBlock1.Text);
+            Clipboard.SetText(MessageTextBlock.Text);
         }
     }
 }
