@@ -15,7 +15,7 @@ namespace LoadProfileGenerator
 
         // Event Handlers
 
-        private void Button1Click(object sender, RoutedEventArgs e)
+        private void CloseButtonClick(object sender, RoutedEventArgs e)
         {
             Close();
         }
